@@ -17,3 +17,14 @@ public interface IHeapItem<T> : System.IComparable<T> {
         set;
     }
 }
+
+public class GameManager : MonoBehaviour
+{
+    public static GameManager GM;
+    public Unit selectedUnit;
+    public followSnapMouse cursor;
+    void Awake()
+    {
+        GM = this;
+    }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Unit : MonoBehaviour
+{
+    public CHART_TYPE type;
+}
