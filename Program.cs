@@ -1,4 +1,4 @@
-// Plays the engine for one frame. Arguments: mouse x, y; a unit type to select; anything to set inPath.
+// Plays the engine for one frame.
 using System;
 using UnityEngine;
 

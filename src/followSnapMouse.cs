@@ -33,6 +33,7 @@ public class followSnapMouse : MonoBehaviour
                 lr.numPositions = GameManager.GM.selectedUnit.GetComponent<DuckUnit>().PrePath().Length;
                 lr.SetPositions(GameManager.GM.selectedUnit.GetComponent<DuckUnit>().PrePath());
             }
+            else lr.enabled = false;
         }
         else
         {
