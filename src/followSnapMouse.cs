@@ -45,13 +45,13 @@ public class followSnapMouse : MonoBehaviour
 
     public Vector2 GetSnappedMouse()
     {
-        float threshold = 1;
+        float tileSize = 1;
         Vector2 temp = new Vector2();
         // Tile centres sit on integer x and half-integer y, so y is shifted down by 0.5, rounded
         // to a whole step, then shifted back; world y 2.3 becomes 2.5.
-        temp.y = threshold * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).y - .5f) / threshold);
+        temp.y = tileSize * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).y - .5f) / tileSize);
         temp.y += .5f;
-        temp.x = threshold * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).x) / threshold);
+        temp.x = tileSize * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).x) / tileSize);
         return temp;
     }
 
