@@ -46,13 +46,13 @@ public class followSnapMouse : MonoBehaviour
     public Vector2 GetSnappedMouse()
     {
         float tileSize = 1;
-        Vector2 temp = new Vector2();
+        Vector2 snapped = new Vector2();
         // Tile centres sit on integer x and half-integer y, so y is shifted down by 0.5, rounded
         // to a whole step, then shifted back; world y 2.3 becomes 2.5.
-        temp.y = tileSize * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).y - .5f) / tileSize);
-        temp.y += .5f;
-        temp.x = tileSize * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).x) / tileSize);
-        return temp;
+        snapped.y = tileSize * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).y - .5f) / tileSize);
+        snapped.y += .5f;
+        snapped.x = tileSize * Mathf.Round((Camera.main.ScreenToWorldPoint(Input.mousePosition).x) / tileSize);
+        return snapped;
     }
 
 }
